@@ -45,8 +45,9 @@ namespace SNSHelper.Tests
             object numbers = JavaScriptConvert.DeserializeObject("{\"money_minute\":2,\"money_max\":\"1200\"}");
             object error = JavaScriptConvert.DeserializeObject("{\"error\":\"车位已满\",\"money_max\":null}");
 
-            Assert.Equal("2", ConfigInfo_Accessor.AttachShadow(new ConfigInfo(numbers)).MoneyMinute);
-            Assert.Equal("1200", ConfigInfo_Accessor.AttachShadow(new ConfigInfo(numbers)).MoneyMax);
+            ConfigInfo_Accessor config = ConfigInfo_Accessor.AttachShadow(new ConfigInfo(numbers));
+            Assert.Equal("2", config.MoneyMinute);
+            Assert.Equal("1200", config.MoneyMax);
             Assert.Equal("车位已满", ErrorInfo_Accessor.AttachShadow(new ErrorInfo(error)).Error);
             Assert.Equal(string.Empty, ErrorInfo_Accessor.AttachShadow(new ErrorInfo(numbers)).Error);
             Assert.Equal(string.Empty, ConfigInfo_Accessor.AttachShadow(new ConfigInfo(error)).MoneyMax);
