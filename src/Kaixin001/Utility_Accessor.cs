@@ -186,13 +186,13 @@ namespace SNSHelper.Kaixin001
                 // The inner object is wrapped in an accessor so a test can reach its hidden
                 // members; a fresh accessor is made on every read, so two reads give two different
                 // wrappers.
-                return ((SNSHelper.Common.HttpHelper_Accessor)(retVal == null ? ((object)(retVal)) : SNSHelper.Common.HttpHelper_Accessor.AttachShadow(retVal)));
+                return ((SNSHelper.Common.HttpHelper_Accessor)(retVal == null ? retVal : SNSHelper.Common.HttpHelper_Accessor.AttachShadow(retVal)));
             }
             set
             {
                 // An accessor passed in is unwrapped to its Target so the hidden field receives
-                // the real object and not the test wrapper; any other value is stored as given.
-                m_privateType.SetStaticField("httpHelper", ((value == null) ? null : (((value as BaseShadow) == null) ? value : ((BaseShadow)(value)).Target)));
+                // the real object and not the test wrapper; null is stored as null.
+                m_privateType.SetStaticField("httpHelper", ((value == null) ? null : value.Target));
             }
         }
         #endregion

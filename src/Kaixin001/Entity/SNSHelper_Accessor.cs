@@ -44,7 +44,7 @@ namespace SNSHelper.Kaixin001.Entity
             }
             set
             {
-                m_privateObject.SetField("AppID", ((string)(value))); 
+                m_privateObject.SetField("AppID", value);
 
             }
         }
@@ -61,7 +61,7 @@ namespace SNSHelper.Kaixin001.Entity
             }
             set
             {
-                m_privateObject.SetField("AppUrl", ((string)(value))); 
+                m_privateObject.SetField("AppUrl", value);
 
             }
         }
@@ -202,7 +202,7 @@ namespace SNSHelper.Kaixin001
             }
             set
             {
-                m_privateObject.SetField("parkerInfo", ((SNSHelper.Kaixin001.Entity.ParkerInfo)(value))); 
+                m_privateObject.SetField("parkerInfo", value);
 
             }
         }
@@ -226,8 +226,8 @@ namespace SNSHelper.Kaixin001
             }
             set
             {
-                // Assigning null is allowed here, because the cast does not check the value.
-                m_privateObject.SetField("carInfoList", ((System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.CarInfo>)(value))); 
+                // Assigning null is allowed here: the field is written as given.
+                m_privateObject.SetField("carInfoList", value);
 
             }
         }
@@ -249,7 +249,7 @@ namespace SNSHelper.Kaixin001
             }
             set
             {
-                m_privateObject.SetField("parkingInfoList", ((System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.ParkingInfo>)(value))); 
+                m_privateObject.SetField("parkingInfoList", value);
 
             }
         }
@@ -288,7 +288,7 @@ namespace SNSHelper.Kaixin001.Entity
             }
             set
             {
-                m_privateObject.SetField("jsobj", ((Newtonsoft.Json.JavaScriptObject)(value))); 
+                m_privateObject.SetField("jsobj", value);
 
             }
         }
