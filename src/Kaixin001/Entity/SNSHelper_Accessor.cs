@@ -215,14 +215,8 @@ namespace SNSHelper.Kaixin001
         {
             get
             {
-                object val = m_privateObject.GetField("carInfoList");
-                // List<CarInfo> does not derive from BaseShadow, so the test is false and the raw
-                // field value is returned unchanged. The check would only wrap the value when the
-                // field's type is itself a shadow type.
-                if (typeof(System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.CarInfo>).IsSubclassOf(typeof(BaseShadow)))
-                   val = typeof(System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.CarInfo>).GetMethod("AttachShadow").Invoke(null, new object[] {val});
                 // A null field passes through the cast as null.
-                return ((System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.CarInfo>)(val));
+                return ((System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.CarInfo>)(m_privateObject.GetField("carInfoList")));
             }
             set
             {
@@ -240,12 +234,7 @@ namespace SNSHelper.Kaixin001
         {
             get
             {
-                // The same pattern as carInfoList applies: the list type is not a shadow type, so
-                // the value is returned as read.
-                object val = m_privateObject.GetField("parkingInfoList");
-                if (typeof(System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.ParkingInfo>).IsSubclassOf(typeof(BaseShadow)))
-                   val = typeof(System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.ParkingInfo>).GetMethod("AttachShadow").Invoke(null, new object[] {val});
-                return ((System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.ParkingInfo>)(val));
+                return ((System.Collections.Generic.List<SNSHelper.Kaixin001.Entity.ParkingInfo>)(m_privateObject.GetField("parkingInfoList")));
             }
             set
             {
